@@ -7,6 +7,7 @@ namespace BizTalkSoftwareFactoryInstaller
     /// Keeps this installer class out of designer toolboxes.
     /// </summary>
     [ToolboxItem(false)]
+    [RunInstaller(true)]
     public class InstallerClass : ManifestInstaller
     {
         /// <summary>
