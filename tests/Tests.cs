@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Configuration.Install;
+using System.IO;
 using System.Linq;
 using Xunit;
 
@@ -12,5 +13,24 @@ public class Tests
         Type found = Assert.Single(typeof(BizTalkSoftwareFactoryInstaller.InstallerClass).Assembly.GetTypes(),
             t => typeof(Installer).IsAssignableFrom(t) && t.GetCustomAttributes(false).Contains(RunInstallerAttribute.Yes));
         Assert.Equal(typeof(BizTalkSoftwareFactoryInstaller.InstallerClass), found);
+    }
+
+    [Fact]
+    public void RenameMapMovesTheMap()
+    {
+        string oldFile = Path.GetTempFileName();
+        string newFile = oldFile + ".btm";
+        File.WriteAllText(oldFile, "map");
+        Program.Main(new string[] { oldFile, Path.GetFileName(newFile) });
+        Assert.False(File.Exists(oldFile));
+        Assert.Equal("map", File.ReadAllText(newFile));
+    }
+
+    [Fact]
+    public void RenameMapOntoTakenNameKeepsTheMap()
+    {
+        string oldFile = Path.GetTempFileName();
+        Assert.Throws<IOException>(() => Program.Main(new string[] { oldFile, Path.GetFileName(Path.GetTempFileName()) }));
+        Assert.True(File.Exists(oldFile));
     }
 }
