@@ -1,4 +1,4 @@
-// Stand-in for the IDE's recipe framework, which loads this package; only what the package uses.
+// Stand-in for the IDE's recipe framework.
 using System.Configuration.Install;
 
 namespace Microsoft.Practices.RecipeFramework

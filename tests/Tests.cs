@@ -1,8 +1,8 @@
-using System;
 using System.ComponentModel;
 using System.Configuration.Install;
 using System.IO;
 using System.Linq;
+using BizTalkSoftwareFactoryInstaller;
 using Xunit;
 
 public class Tests
@@ -10,9 +10,8 @@ public class Tests
     [Fact]
     public void InstallToolFindsOneInstaller()
     {
-        Type found = Assert.Single(typeof(BizTalkSoftwareFactoryInstaller.InstallerClass).Assembly.GetTypes(),
-            t => typeof(Installer).IsAssignableFrom(t) && t.GetCustomAttributes(false).Contains(RunInstallerAttribute.Yes));
-        Assert.Equal(typeof(BizTalkSoftwareFactoryInstaller.InstallerClass), found);
+        Assert.Equal(typeof(InstallerClass), Assert.Single(typeof(InstallerClass).Assembly.GetTypes(),
+            t => typeof(Installer).IsAssignableFrom(t) && t.GetCustomAttributes(false).Contains(RunInstallerAttribute.Yes)));
     }
 
     [Fact]
@@ -31,6 +30,7 @@ public class Tests
     {
         string oldFile = Path.GetTempFileName();
         Assert.Throws<IOException>(() => Program.Main(new string[] { oldFile, Path.GetFileName(Path.GetTempFileName()) }));
+        Program.Main(new string[] { oldFile, Path.GetFileName(oldFile) });
         Assert.True(File.Exists(oldFile));
     }
 }

@@ -39,7 +39,10 @@ namespace BizTalkSoftwareFactory.Actions
             string newFile = Path.Combine(oldFolder, NewMapName);
             // Saving before deleting means a failed save leaves the original file untouched.
             CurrentMapItem.SaveAs(newFile);
-            File.Delete(oldFileName);
+            if (!oldFileName.Equals(newFile, StringComparison.OrdinalIgnoreCase))
+            {
+                File.Delete(oldFileName);
+            }
         }
 
         public override void Undo()

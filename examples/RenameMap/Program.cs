@@ -1,4 +1,4 @@
-// Plays the IDE: hands RenameMap the map's project item and the new name, then runs it.
+// Plays the IDE: runs RenameMap on a map.
 using System.IO;
 using BizTalkSoftwareFactory.Actions;
 using EnvDTE;
@@ -15,6 +15,7 @@ public class Program
             File.Copy(args[0], newFile);
             return true;
         });
+        item.Setup(i => i.SaveAs(Path.GetFullPath(args[0]))).Returns(true);
         RenameMap action = new RenameMap();
         action.CurrentMapItem = item.Object;
         action.NewMapName = args[1];
